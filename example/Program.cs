@@ -18,6 +18,8 @@ class Program
         Show("ThumbSpanTopHover", Manager.Resource.ThumbSpanTopHover);
         Show("ThumbSpanBottom", Manager.Resource.ThumbSpanBottom);
         Show("ThumbSpanBottomHover", Manager.Resource.ThumbSpanBottomHover);
+        Console.WriteLine(BMPSitingTool.Resource.BMPSitingTitle);
+        Show("SitingTool", BMPSitingTool.Resource.SitingTool);
     }
 
     static void Show(string name, Bitmap bitmap)
