@@ -29,8 +29,7 @@ namespace BMPSitingTool {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("BMPSitingTool.Resource", typeof(Resource).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("BMPSitingTool.Resource", typeof(Resource).Assembly);
                 }
                 return resourceMan;
             }
