@@ -135,8 +135,7 @@ namespace BMPSitingTool {
         /// </summary>
         internal static System.Drawing.Bitmap BMPSitingCriteriaUnsaved {
             get {
-                object obj = ResourceManager.GetObject("BMPSitingCriteriaUnsaved", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("BMPSitingCriteriaUnsaved", resourceCulture);
             }
         }
         
@@ -154,8 +153,7 @@ namespace BMPSitingTool {
         /// </summary>
         internal static System.Drawing.Bitmap browse {
             get {
-                object obj = ResourceManager.GetObject("browse", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("browse", resourceCulture);
             }
         }
         
@@ -362,8 +360,7 @@ namespace BMPSitingTool {
         /// </summary>
         internal static System.Drawing.Bitmap SitingTool {
             get {
-                object obj = ResourceManager.GetObject("SitingTool", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("SitingTool", resourceCulture);
             }
         }
         

@@ -42,8 +42,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("downarrow", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("downarrow", resourceCulture);
             }
         }
 
@@ -51,8 +50,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbBottom", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbBottom", resourceCulture);
             }
         }
 
@@ -60,8 +58,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbBottomHover", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbBottomHover", resourceCulture);
             }
         }
 
@@ -69,8 +66,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbMiddle", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbMiddle", resourceCulture);
             }
         }
 
@@ -78,8 +74,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbMiddleHover", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbMiddleHover", resourceCulture);
             }
         }
 
@@ -87,8 +82,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbSpanBottom", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbSpanBottom", resourceCulture);
             }
         }
 
@@ -96,8 +90,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbSpanBottomHover", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbSpanBottomHover", resourceCulture);
             }
         }
 
@@ -105,8 +98,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbSpanTop", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbSpanTop", resourceCulture);
             }
         }
 
@@ -114,8 +106,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbSpanTopHover", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbSpanTopHover", resourceCulture);
             }
         }
 
@@ -123,8 +114,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbTop", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbTop", resourceCulture);
             }
         }
 
@@ -132,8 +122,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("ThumbTopHover", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("ThumbTopHover", resourceCulture);
             }
         }
 
@@ -141,8 +130,7 @@ namespace Manager
         {
             get
             {
-                object obj = ResourceManager.GetObject("uparrow", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return (System.Drawing.Bitmap)ResourceManager.GetObject("uparrow", resourceCulture);
             }
         }
     }
